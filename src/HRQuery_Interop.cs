@@ -238,6 +238,53 @@ namespace HRQuery
     }
   }
 
+  [ComImport]
+  [Guid("F1E4319B-ED72-45F9-AA7A-151AA900EE32")]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  public interface _clsParser
+  {
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809364)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string GetSysParaValue([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref clsParameter oPara);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809384)]
+    bool Evaluate([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string strExp, [In] bool bGetPara = false);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809386)]
+    void NumberSort();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809387)]
+    bool GetParameters([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string strExp);
+  }
+
+  /// <summary>
+  /// Event source interface of clsParserClass, named by its ComSourceInterfaces. No event of it is
+  /// known, so it has no members.
+  /// </summary>
+  [ComImport]
+  [Guid("48C6A729-167D-4D08-9C4E-B1AD8088F026")]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  public interface __clsParser
+  {
+  }
+
+  [ComVisible(false)]
+  public interface __clsParser_Event
+  {
+  }
+
+  [ComImport]
+  [Guid("F1E4319B-ED72-45F9-AA7A-151AA900EE32")]
+  [CoClass(typeof(clsParserClass))]
+  public interface clsParser : _clsParser, __clsParser_Event
+  {
+  }
+
   /// <summary>
   /// Creatable coclass. ComSourceInterfaces names __clsParser as its event source, and the string
   /// ends in a double null as that attribute requires.
@@ -272,6 +319,24 @@ namespace HRQuery
   }
 
   [ComImport]
+  [Guid("66189C3A-A982-4970-AF17-D75A754C9C0C")]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  public interface _clsTextSql
+  {
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809349)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    clsTextSql CloneObj([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref clsTextSql clsObj);
+  }
+
+  [ComImport]
+  [Guid("66189C3A-A982-4970-AF17-D75A754C9C0C")]
+  [CoClass(typeof(clsTextSqlClass))]
+  public interface clsTextSql : _clsTextSql
+  {
+  }
+
+  [ComImport]
   [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [ClassInterface(ClassInterfaceType.None)]
   [Guid("493BD749-047B-4112-8EC3-22FFDB22EA16")]
@@ -284,6 +349,31 @@ namespace HRQuery
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern clsTextSql CloneObj([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref clsTextSql clsObj);
+  }
+
+  [ComImport]
+  [Guid("7E3D5D14-B344-4319-967E-1AD3DE0442B4")]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  public interface _clsTextSqls
+  {
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809347)]
+    void Add([In] [MarshalAs(UnmanagedType.Interface)] clsTextSql obj, [In] [Optional] [MarshalAs(UnmanagedType.BStr)] string sKey);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809348)]
+    void Remove([In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object vntIndexKey);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809351)]
+    void RemoveAll();
+  }
+
+  [ComImport]
+  [Guid("7E3D5D14-B344-4319-967E-1AD3DE0442B4")]
+  [CoClass(typeof(clsTextSqlsClass))]
+  public interface clsTextSqls : _clsTextSqls
+  {
   }
 
   [ComImport]
@@ -374,6 +464,46 @@ namespace HRQuery
       [param: In]
       set;
     }
+  }
+
+  /// <summary>
+  /// The UI data item that clsUIDatasClass.Add takes; its members are those of clsUIData___v0.
+  /// </summary>
+  [ComImport]
+  [Guid("6888BD60-483C-4530-9C13-90C3373D8F5E")]
+  public interface clsUIData : clsUIData___v0
+  {
+  }
+
+  [ComImport]
+  [Guid("08275FFC-4E48-4E28-B573-1D205D584A68")]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
+  public interface _clsUIDatas : IEnumerable
+  {
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809345)]
+    void Add([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref clsUIData obj);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809346)]
+    void Remove([In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object vntIndexKey);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(-4)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+    [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    new IEnumerator GetEnumerator();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809349)]
+    void RemoveAll();
+  }
+
+  [ComImport]
+  [Guid("08275FFC-4E48-4E28-B573-1D205D584A68")]
+  [CoClass(typeof(clsUIDatasClass))]
+  public interface clsUIDatas : _clsUIDatas
+  {
   }
 
   [ComImport]
