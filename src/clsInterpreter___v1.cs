@@ -31,13 +31,7 @@ namespace HRQuery
         /// a UI data object but can never read it back through this interface.
         /// </summary>
         [DispId(1745027078)]
-        clsUIDatas GetUIDatas
-        {
-            [DispId(1745027078)]
-            [param: In]
-            [param: MarshalAs(UnmanagedType.Interface)]
-            set;
-        }
+        void set_GetUIDatas([In, Out, MarshalAs(UnmanagedType.Interface)] ref clsUIDatas value);
 
         /// <summary>
         /// ErrorMessage and LastError are read-only here, so callers can only inspect the last
@@ -178,13 +172,7 @@ namespace HRQuery
 
         //1代表目标
         [DispId(1745027094)]
-        VBA.Collection oTables
-        {
-            [DispId(1745027094)]
-            [param: In]
-            [param: MarshalAs(UnmanagedType.Interface)]
-            set;
-        }
+        void set_oTables([In, Out, MarshalAs(UnmanagedType.Interface)] ref VBA.Collection value);
 
         [DispId(1610809367)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -220,12 +208,7 @@ namespace HRQuery
         /// interface.
         /// </summary>
         [DispId(1745027100)]
-        bool IsSetParaValue
-        {
-            [DispId(1745027100)]
-            [param: In]
-            set;
-        }
+        void set_IsSetParaValue([In, Out] ref bool value);
 
         [DispId(1073938479)]
         bool bExeSql

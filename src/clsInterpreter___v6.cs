@@ -33,13 +33,7 @@ namespace HRQuery
         /// back through this interface.
         /// </summary>
         [DispId(1745027078)]
-        clsUIDatas GetUIDatas
-        {
-            [DispId(1745027078)]
-            [param: In]
-            [param: MarshalAs(UnmanagedType.Interface)]
-            set;
-        }
+        void set_GetUIDatas([In, Out, MarshalAs(UnmanagedType.Interface)] ref clsUIDatas value);
 
         /// <summary>
         /// ErrorMessage and LastError are read-only here. Callers get failure details through these
@@ -202,13 +196,7 @@ namespace HRQuery
         /// through this interface.
         /// </summary>
         [DispId(1745027094)]
-        VBA.Collection oTables
-        {
-            [DispId(1745027094)]
-            [param: In]
-            [param: MarshalAs(UnmanagedType.Interface)]
-            set;
-        }
+        void set_oTables([In, Out, MarshalAs(UnmanagedType.Interface)] ref VBA.Collection value);
 
         [DispId(1610809367)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -244,12 +232,7 @@ namespace HRQuery
         /// interface.
         /// </summary>
         [DispId(1745027100)]
-        bool IsSetParaValue
-        {
-            [DispId(1745027100)]
-            [param: In]
-            set;
-        }
+        void set_IsSetParaValue([In, Out] ref bool value);
 
         /// <summary>
         /// 控制执行解析带有Sql前缀的执行过程时，直接返回执行拼凑的Sql语句。

@@ -42,29 +42,14 @@ namespace HRQuery.Stubs
 
     public string CalcOrRuleResult { get; private set; } = "";
 
-    public clsUIDatas GetUIDatas
-    {
-      set { uiDatas = value; }
-    }
-
     public void set_GetUIDatas(ref clsUIDatas value)
     {
       uiDatas = value;
     }
 
-    public Collection oTables
-    {
-      set { tables = value; }
-    }
-
     public void set_oTables(ref Collection value)
     {
       tables = value;
-    }
-
-    public bool IsSetParaValue
-    {
-      set { isSetParaValue = value; }
     }
 
     public void set_IsSetParaValue(ref bool value)

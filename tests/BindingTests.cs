@@ -50,6 +50,9 @@ namespace HRQuery.Tests
         Assert.Equal(latest.Keys.OrderBy(k => k), ids.Keys.OrderBy(k => k));
         foreach (var member in ids)
           Assert.True(latest[member.Key].SetEquals(member.Value), $"{version.Name}.{member.Key}: {string.Join(",", member.Value)}");
+        foreach (var method in version.GetMethods())
+          Assert.True(method.GetParameters().Select(p => p.ParameterType).SequenceEqual(
+            typeof(clsInterpreter___v7).GetMethod(method.Name).GetParameters().Select(p => p.ParameterType)), $"{version.Name}.{method.Name}");
 
         var init = version.GetMethod("Init").GetParameters().Single(p => p.Name == "enmRuleType");
         Assert.True(init.HasDefaultValue, version.Name);
