@@ -9,7 +9,7 @@ namespace HRQuery
 	/// exactly or calls bind to the wrong member.
 	/// </summary>
 	[ComImport]
-	[TypeLibType((short)16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[Guid("FAC28939-CF82-4AD7-AE27-9039D01CFBD5")]
 	[ComConversionLoss]
 	public interface clsInterpreter___v2

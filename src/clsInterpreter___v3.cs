@@ -14,7 +14,7 @@ namespace HRQuery
     [ComImport]
     [ComConversionLoss]
     [Guid("D71F255F-4158-4DEB-91B3-97A4937310D9")]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface clsInterpreter___v3
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace HRQuery
     /// interface ID or the cast from the coclass fails. ComConversionLoss marks that the import
     /// could not carry over everything in the type library.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("125875D8-2D87-4890-BE56-27A44B57DB07")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ComConversionLossAttribute()]

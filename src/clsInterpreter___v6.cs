@@ -10,7 +10,7 @@ namespace HRQuery
     /// </summary>
     [ComImport]
     [Guid("83587D96-EF9C-424F-B92B-B9FCDE0F9911")]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComConversionLoss]
     public interface clsInterpreter___v6
     {
